@@ -1,0 +1,7 @@
+namespace EDOfficeLib
+{
+    using System.Runtime.InteropServices;
+
+    [ComVisible(false)]
+    public delegate void _DEDOfficeEvents_SlideSelectionChangedEventHandler();
+}
