@@ -492,5 +492,92 @@ namespace EDOfficeLib {
         [DispId(-552)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void AboutBox();
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DEDOfficeEvents_NotifyCtrlReadyEventHandler NotifyCtrlReady;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DEDOfficeEvents_NewDocumentEventHandler NewDocument;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DEDOfficeEvents_BeforeDocumentOpenedEventHandler BeforeDocumentOpened;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DEDOfficeEvents_DocumentOpenedEventHandler DocumentOpened;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DEDOfficeEvents_BeforeDocumentClosedEventHandler BeforeDocumentClosed;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DEDOfficeEvents_BeforeDocumentSavedEventHandler BeforeDocumentSaved;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DEDOfficeEvents_WindowBeforeRightClickEventHandler WindowBeforeRightClick;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DEDOfficeEvents_WindowBeforeDoubleClickEventHandler WindowBeforeDoubleClick;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DEDOfficeEvents_WindowSelectionChangeEventHandler WindowSelectionChange;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DEDOfficeEvents_DocumentBeforePrintEventHandler DocumentBeforePrint;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DEDOfficeEvents_WindowActivateEventHandler WindowActivate;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DEDOfficeEvents_WindowDeactivateEventHandler WindowDeactivate;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DEDOfficeEvents_BeforeDownloadFileEventHandler BeforeDownloadFile;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DEDOfficeEvents_DownloadFileCompleteEventHandler DownloadFileComplete;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DEDOfficeEvents_UploadCompleteEventHandler UploadComplete;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DEDOfficeEvents_IESecurityReminderEventHandler IESecurityReminder;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DEDOfficeEvents_SheetActivateEventHandler SheetActivate;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DEDOfficeEvents_SheetDeactivateEventHandler SheetDeactivate;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DEDOfficeEvents_SheetCalculateEventHandler SheetCalculate;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DEDOfficeEvents_SheetChangeEventHandler SheetChange;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DEDOfficeEvents_WorkbookNewSheetEventHandler WorkbookNewSheet;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DEDOfficeEvents_PresentationNewSlideEventHandler PresentationNewSlide;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DEDOfficeEvents_SlideShowBeginEventHandler SlideShowBegin;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DEDOfficeEvents_SlideShowEndEventHandler SlideShowEnd;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DEDOfficeEvents_SlideShowNextBuildEventHandler SlideShowNextBuild;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DEDOfficeEvents_SlideShowNextSlideEventHandler SlideShowNextSlide;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DEDOfficeEvents_SlideSelectionChangedEventHandler SlideSelectionChanged;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DEDOfficeEvents_ColorSchemeChangedEventHandler ColorSchemeChanged;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DEDOfficeEvents_SlideShowNextClickEventHandler SlideShowNextClick;
     }
 }
