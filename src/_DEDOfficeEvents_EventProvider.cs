@@ -543,8 +543,9 @@ namespace EDOfficeLib
                     dwCookie=0;
 
                     // Advise may throw, for example when the component refuses the sink. The
-                    // finally block still releases the lock, and the list and cookie state stay as
-                    // they were before this add.
+                    // finally block still releases the lock, and the helper is never added to the
+                    // list. If Init ran in this add, the connection it opened stays open with an
+                    // empty list; the next add reuses it, and Dispose releases it.
                     m_ConnectionPoint.Advise(helper, out dwCookie);
                     helper.m_dwCookie = dwCookie;
                     helper.m_WindowBeforeRightClickDelegate = value;
