@@ -46,9 +46,10 @@ namespace EDOfficeLib
         void Init()
         {
             IConnectionPoint pCP;
-            // Interface id of the component's event interface. It must match the id under which
-            // the container exposes that connection point, or the lookup below fails.
-            Guid guid = new Guid(0x321f8eac, 0x5b6c, 0x40fd, 0x8b, 4, 40, 0x9f, 0xef, 0x4c, 40, 0xa5);
+            // Interface id of the component's event interface, as declared on _DEDOfficeEvents. It
+            // must match the id under which the container exposes that connection point, or the
+            // lookup below fails.
+            Guid guid = typeof(_DEDOfficeEvents).GUID;
 
             // The id is passed by ref as the COM signature requires. A failing HRESULT surfaces as
             // an exception, which leaves both fields unchanged and propagates out of the calling
